@@ -1,0 +1,14 @@
+using TorbeTo.Interfaces;
+using TorbeTo.Messages;
+
+namespace TorbeTo
+{
+    // Builds ByteArrayDocumentContent instances
+    public class ByteArrayDocumentContentFactory : WritableDocumentContentFactory
+    {
+        public WritableDocumentContent newWritableDocumentContent(string appId)
+        {
+            return new ByteArrayDocumentContent();
+        }
+    }
+}

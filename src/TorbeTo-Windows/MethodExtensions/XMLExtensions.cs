@@ -1,0 +1,17 @@
+using System.Xml;
+
+namespace TorbeTo.MethodExtensions
+{
+    public static class XMLExtension
+    {
+        public static void SetEncodingInDeclaration(this XmlDocument signedXml, string Encoding)
+        {
+            XmlNode firstChild = signedXml.FirstChild; //First child should be the Xml declaration
+            if (firstChild is XmlDeclaration)
+            {
+                var decl = (XmlDeclaration)firstChild;
+                decl.Encoding = Encoding;
+            }
+        }
+    }
+}
