@@ -1,4 +1,4 @@
-using Com.OpenTrust.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto;
 
 namespace TorbeTo.MethodExtensions
 {
