@@ -53,7 +53,7 @@ namespace TorbeTo
 
         public void setContentBytes(byte[] bytes)
         {
-            using (FileStream os = File.OpenWrite(filepath))
+            using (FileStream os = File.Create(filepath))
             {
                 os.Write(bytes, 0, bytes.Length);
             }
@@ -61,7 +61,7 @@ namespace TorbeTo
 
         public void loadContent(Stream s)
         {
-            using (FileStream os = File.OpenWrite(filepath))
+            using (FileStream os = File.Create(filepath))
             {
                 s.PipeTo(os);
             }
@@ -84,7 +84,7 @@ namespace TorbeTo
 
         public void setContentId(string cid)
         {
-            filepath = cid;
+            contentId = cid;
         }
 
         public void validate(string filename)
