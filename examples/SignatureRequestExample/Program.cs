@@ -36,12 +36,13 @@ namespace SignatureRequestExample
             PersonalSignatureRequest request = args.Length >= 4
                 ? new PersonalSignatureRequest(args[1], args[2], args[3])
                 : new PersonalSignatureRequest("exampleApp", "exampleServ", "exampleSpare");
+            DocumentData document = new DocumentData(DataType.FILE);
+            document.filename = content.getFilename();
+            document.content = content;
+            document.digestAlgoId = DigestAlgoId.SHA256;
+            document.digestValue = digest.GetHash();
             request.mainSigningConfiguration = new DocumentSigningConfiguration();
-            request.mainSigningConfiguration.document = new DocumentData(DataType.FILE);
-            request.mainSigningConfiguration.document.filename = content.getFilename();
-            request.mainSigningConfiguration.document.content = content;
-            request.mainSigningConfiguration.document.digestAlgoId = DigestAlgoId.SHA256;
-            request.mainSigningConfiguration.document.digestValue = digest.GetHash();
+            request.mainSigningConfiguration.document = document;
 
             new XmlSerializer(typeof(PersonalSignatureRequest)).Serialize(Console.Out, request);
             Console.WriteLine();
