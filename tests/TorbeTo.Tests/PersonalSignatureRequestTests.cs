@@ -15,20 +15,22 @@ namespace TorbeTo.Tests
         {
             var request = new PersonalSignatureRequest("app", "serv", "spare");
             Assert.Equal("app-serv-spare", request.operationId);
+            Assert.True(request.finalOperation);
             Assert.Empty(request.getAllDocumentDatas());
 
             var main = new DocumentData(DataType.FILE);
             var appendix = new DocumentData(DataType.FILE);
             var other = new DocumentData(DataType.DIGEST);
             var none = new DocumentData(DataType.NONE);
+            var otherAppendix = new DocumentData(DataType.FILE);
             request.mainSigningConfiguration = new DocumentSigningConfiguration { document = main, appendices = new[] { appendix } };
             request.otherSigningConfigurations = new[] {
                 new DocumentSigningConfiguration { document = other },
-                new DocumentSigningConfiguration { document = none } };
-            Assert.Equal(new[] { main, appendix, other }, request.getAllDocumentDatas());
+                new DocumentSigningConfiguration { document = none, appendices = new[] { otherAppendix } } };
+            Assert.Equal(new[] { main, appendix, other, otherAppendix }, request.getAllDocumentDatas());
 
             request.mainSigningConfiguration.document = none;
-            Assert.Equal(new[] { appendix, other }, request.getAllDocumentDatas());
+            Assert.Equal(new[] { appendix, other, otherAppendix }, request.getAllDocumentDatas());
         }
 
         private static void AssertInvalid(PersonalSignatureRequest request, string message)

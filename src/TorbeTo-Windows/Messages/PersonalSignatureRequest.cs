@@ -72,7 +72,7 @@ namespace TorbeTo.Messages
 
         private CustomParameter[] customParametersField;
 
-        public PersonalSignatureRequest(string appId, string servId, string spareId)
+        public PersonalSignatureRequest(string appId, string servId, string spareId) : this()
         {
             this.appId = appId;
             this.servId = servId;
@@ -100,6 +100,9 @@ namespace TorbeTo.Messages
                 {
                     if (d.document.type != DataType.NONE)
                         datas.Add(d.document);
+
+                    if (d.appendices != null)
+                        datas.AddRange(d.appendices);
                 }
             }
 
