@@ -36,6 +36,7 @@ namespace TorbeTo.Tests
             content.getContentStream().ReadByte();
             Assert.Equal(Ascii("hello"), content.getContentStream().ReadAll());
             Assert.Equal(Ascii("hello"), content.getContentBytes());
+            Assert.Equal(Ascii("hello"), content.getContentBytes());
 
             Assert.Throws<IllegalArgumentException>(() => content.validate(null));
             var unseekable = new InputStreamDocumentContent(new DeflateStream(new MemoryStream(), CompressionMode.Decompress));

@@ -64,10 +64,7 @@ namespace TorbeTo
         /// </summary>
         public byte[] getContentBytes()
         {
-            using (Stream ins = getContentStream())
-            {
-                return StreamExtension.ReadAll(ins);
-            }
+            return StreamExtension.ReadAll(getContentStream());
         }
 
         /// <summary>
