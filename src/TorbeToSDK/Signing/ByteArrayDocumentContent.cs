@@ -3,10 +3,6 @@ using System;
 using System.IO;
 namespace TorbeTo
 {
-
-
-
-	using StreamExtension = TorbeTo.MethodExtensions.StreamExtension; //keep C# compiler occupied
     /// <summary>
     /// <para>
     /// A document content based on an array of bytes.

@@ -1,9 +1,8 @@
 using System.IO;
+using TorbeTo.MethodExtensions;
 
 namespace TorbeTo
 {
-    using StreamExtension = TorbeTo.MethodExtensions.StreamExtension; //keep C# compiler occupied
-
     /// <summary>
     /// A piece of document content that will use the contents of an <see cref="Stream"/>
     /// to generate the content bytes when asked. This class should be preferred if the content
