@@ -14,8 +14,7 @@ namespace TorbeTo
 		// Size of the file, in bytes
 		public long Size {
 			get {
-				FileInfo fi = new FileInfo(filepath);
-				return fi.Length;
+				return new FileInfo(filepath).Length;
 			}
 		}
 

@@ -29,8 +29,7 @@ namespace TorbeTo
                 string tmpDir = this.tmpDir ?? Path.GetTempPath();
                 string filepath = Path.Combine(tmpDir, appId + Path.GetRandomFileName() + suffix);
                 File.Create(filepath).Dispose();
-                FileDocumentContent content = new FileDocumentContent(filepath);
-                return content;
+                return new FileDocumentContent(filepath);
             }
             catch (IOException e)
             {

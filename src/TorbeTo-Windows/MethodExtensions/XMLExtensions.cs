@@ -7,9 +7,8 @@ namespace TorbeTo.MethodExtensions
         public static void SetEncodingInDeclaration(this XmlDocument signedXml, string Encoding)
         {
             XmlNode firstChild = signedXml.FirstChild; //First child should be the Xml declaration
-            if (firstChild is XmlDeclaration)
+            if (firstChild is XmlDeclaration decl)
             {
-                var decl = (XmlDeclaration)firstChild;
                 decl.Encoding = Encoding;
             }
         }
