@@ -4,12 +4,12 @@ namespace TorbeTo.MethodExtensions
 {
     public static class XMLExtension
     {
-        public static void SetEncodingInDeclaration(this XmlDocument signedXml, string Encoding)
+        public static void SetEncodingInDeclaration(this XmlDocument signedXml, string encoding)
         {
             XmlNode firstChild = signedXml.FirstChild; //First child should be the Xml declaration
             if (firstChild is XmlDeclaration decl)
             {
-                decl.Encoding = Encoding;
+                decl.Encoding = encoding;
             }
         }
     }
